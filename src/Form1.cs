@@ -289,7 +289,7 @@ namespace vyuka_pismen
             pictureBox1.Visible = true;
             pictureBox1.Load("image/a.jpg");
             
-            if (mnuZnakZvuk.Checked)
+            if (zvukToolStripMenuItem1.Checked)
             {
                 PrehrajZvuk();          //pokud je zaskrknuto v menu zvuk se prehraje
             }

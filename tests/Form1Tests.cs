@@ -150,6 +150,27 @@ public class Form1Tests
     }
 
     [Fact]
+    public void PictureDemo_ShowsThePictureAndFollowsItsOwnZvukSwitch()
+    {
+        using (TestForm f = Otevri())
+        {
+            PictureBox mObrazek = (PictureBox)f.Controls["pictureBox1"];
+            Klikni(f, "Hra", "Poznej písmeno podle obrázku", "Zvuk");
+            Odpovez(d => Tlacitko(d, "OK"));
+            Klikni(f, "Hra", "Poznej písmeno podle obrázku", "Poznej písmeno podle obrázku");
+            Assert.True(mObrazek.Visible);
+            Assert.NotNull(mObrazek.Image);
+            Assert.Equal("", Zvuk(f));
+
+            Klikni(f, "Hra", "Poznej písmeno podle obrázku", "Zvuk");
+            Klikni(f, "Hra", "Poznej písmeno podle znaku", "Zvuk");
+            Odpovez(d => Tlacitko(d, "OK"));
+            Klikni(f, "Hra", "Poznej písmeno podle obrázku", "Poznej písmeno podle obrázku");
+            Assert.Equal("sound/a.wav", Zvuk(f));
+        }
+    }
+
+    [Fact]
     public void QuestionCount_DialogSetsTheCountOfTheNextRoundAndCancelGivesZero()
     {
         using (TestForm f = Otevri())
