@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using vyuka_pismen;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 // Form1 as a user drives it: keys go through its KeyPress event.
 public class TestForm : Form1
 {
@@ -72,10 +70,19 @@ public class Form1Tests
         aDialog.Controls.OfType<Button>().First(b => b.Text == aText).PerformClick();
     }
 
-    static void PocetPokusu(Form f, string aPocet)
+    // Answers Počet pokusů with aPocet and OK; returns the count that the dialog offered.
+    static string PocetPokusu(Form f, string aPocet)
     {
-        Odpovez(d => { d.Controls.OfType<TextBox>().Single().Text = aPocet; Tlacitko(d, "OK"); });
+        string mNabidnuto = null;
+        Odpovez(d =>
+        {
+            TextBox mText = d.Controls.OfType<TextBox>().Single();
+            mNabidnuto = mText.Text;
+            mText.Text = aPocet;
+            Tlacitko(d, "OK");
+        });
         Klikni(f, "Hra", "Počet pokusů");
+        return mNabidnuto;
     }
 
     static void HraZnaky(Form f)
@@ -175,10 +182,7 @@ public class Form1Tests
     {
         using (TestForm f = Otevri())
         {
-            string mNabidnuto = null;
-            Odpovez(d => { mNabidnuto = d.Controls.OfType<TextBox>().Single().Text; d.Controls.OfType<TextBox>().Single().Text = "3"; Tlacitko(d, "OK"); });
-            Klikni(f, "Hra", "Počet pokusů");
-            Assert.Equal("10", mNabidnuto);
+            Assert.Equal("10", PocetPokusu(f, "3"));
             Assert.Equal("3", Text(f, "lblpokus"));
 
             HraZnaky(f);
