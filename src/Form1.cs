@@ -45,9 +45,11 @@ namespace vyuka_pismen
             //Dialog, který zjišťuje počet otázek
             cDialog mDialog = new cDialog();
             String txt = mDialog.InputBox("Dotaz", mPocetPokusu.ToString(), "Kolik pokusů");
-            // Convert.ToInt32 throws on text that is not a number. A null result converts to 0,
+            // Text that is not a number leaves the count as it was. A null result gives 0,
             // and with 0 questions the first call to ProgramBeh ends the round at once.
-            OtazkaPocet(Convert.ToInt32(txt));
+            int mPocet = 0;
+            if (txt == null || Int32.TryParse(txt, out mPocet))
+                OtazkaPocet(mPocet);
         }
 
         private void zobrazZnakyToolStripMenuItem_Click(object sender, EventArgs e)
@@ -225,8 +227,11 @@ namespace vyuka_pismen
                 // blocked thread cannot repaint.
                 LabelVystredit();
                 // Sleep blocks the UI thread for one second; key presses made during it are queued
-                // and handled afterwards.
+                // and handled here while the round is held, so none is taken as the next answer.
                 System.Threading.Thread.Sleep(1000);
+                mPrgBezi = false;
+                Application.DoEvents();
+                mPrgBezi = true;
                 lblInfo.Text = "";
                 lblZnak.Text = "";
                 ProgramBeh(); //zobrazení další otázky
@@ -284,7 +289,9 @@ namespace vyuka_pismen
         private void Demo()
         {
             MessageBox.Show("Ukázka, pokud chcete hádat písmena dle obrázku zašlete sponzorský dar.\nKontaktujte mě na www.velbeVik.net", "Info");
-            // The demo always shows the first letter, so its sound is taken from index 0.
+            // The demo always shows the first letter, so its sound is taken from index 0; the
+            // question of a running round is kept.
+            int mOtazkaKola = mOtazkaZobr;
             mOtazkaZobr = 0;
             pictureBox1.Visible = true;
             pictureBox1.Load("image/a.jpg");
@@ -293,6 +300,7 @@ namespace vyuka_pismen
             {
                 PrehrajZvuk();          //pokud je zaskrknuto v menu zvuk se prehraje
             }
+            mOtazkaZobr = mOtazkaKola;
 
             LabelVystredit();
 

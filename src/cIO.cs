@@ -9,23 +9,25 @@ namespace vyuka_pismen
         {
             // The file name is relative, so it is resolved against the current working directory,
             // not the program folder.
-            StreamReader mRead = new StreamReader("pismena.txt");
-            string mRadek;
-            mRadek = "";
-
-            while (mRadek != null)
+            using (StreamReader mRead = new StreamReader("pismena.txt"))
             {
-                mRadek = mRead.ReadLine();
-                if (mRadek != null)
+                string mRadek;
+                mRadek = "";
+
+                while (mRadek != null)
                 {
-                    string[] mRetezec = mRadek.Split(new string[] { ";" }, StringSplitOptions.None);
-                    // Every line must hold at least three fields separated by ";", in the order
-                    // character, sound file, picture file; a line with fewer fields throws an
-                    // index error.
-                    aPole.PismenoPridej(mRetezec[0], mRetezec[1], mRetezec[2]);
+                    mRadek = mRead.ReadLine();
+                    if (!String.IsNullOrWhiteSpace(mRadek))
+                    {
+                        string[] mRetezec = mRadek.Split(new string[] { ";" }, StringSplitOptions.None);
+                        // Blank lines are skipped. Every other line must hold at least three fields
+                        // separated by ";", in the order character, sound file, picture file; a line
+                        // with fewer fields throws an index error.
+                        aPole.PismenoPridej(mRetezec[0], mRetezec[1], mRetezec[2]);
+                    }
                 }
+                mRead.Close();
             }
-            mRead.Close();
         }
     }
 }

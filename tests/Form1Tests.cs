@@ -178,11 +178,13 @@ public class Form1Tests
     }
 
     [Fact]
-    public void QuestionCount_DialogSetsTheCountOfTheNextRoundAndCancelGivesZero()
+    public void QuestionCount_DialogSetsTheCountOfTheNextRoundTextKeepsItAndCancelGivesZero()
     {
         using (TestForm f = Otevri())
         {
             Assert.Equal("10", PocetPokusu(f, "3"));
+            Assert.Equal("3", Text(f, "lblpokus"));
+            PocetPokusu(f, "tři");
             Assert.Equal("3", Text(f, "lblpokus"));
 
             HraZnaky(f);
