@@ -26,7 +26,6 @@ namespace vyuka_pismen
                         aPole.PismenoPridej(mRetezec[0], mRetezec[1], mRetezec[2]);
                     }
                 }
-                mRead.Close();
             }
         }
     }
