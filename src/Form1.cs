@@ -78,7 +78,7 @@ namespace vyuka_pismen
                 Random mRandom = new Random();
                 // A Random created on every call is seeded from the clock, so calls made close
                 // together can produce the same case.
-                int mHodnota = (int)mRandom.Next(100) % 2;
+                int mHodnota = mRandom.Next(100) % 2;
                 
                 if (mHodnota == 0)
                     aPismeno = aPismeno.ToLower();
@@ -150,7 +150,7 @@ namespace vyuka_pismen
                     Random mRandom = new Random();
                     // With random order the same letter can come up several times in one round,
                     // and mOtazkaPoradi is left untouched.
-                    aOtazkaZobr = (int)mRandom.Next(mPismenoPole.PoleCount());
+                    aOtazkaZobr = mRandom.Next(mPismenoPole.PoleCount());
                 }
                 else
                 {
@@ -346,7 +346,7 @@ namespace vyuka_pismen
             dlg.ShowDialog();
             // Only the font name is kept. The size is fixed at 48 by ProgramStart, which is why
             // the dialog allows only size 9.
-            mFont = (string)dlg.Font.Name;
+            mFont = dlg.Font.Name;
         }
 
         private void mnuPismenaMala_Click(object sender, EventArgs e)
