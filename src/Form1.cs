@@ -96,7 +96,6 @@ namespace vyuka_pismen
         private void LabelVystredit()
         {
             int screenW = this.Size.Width;
-            int screenH = this.Size.Height;
             int labelW = lblZnak.Size.Width;
             // The left edge is shared by lblZnak and lblInfo, so the info text starts where the
             // character starts. For a form 588 wide and a label 81 wide this gives (588-81)/2 =
@@ -240,14 +239,11 @@ namespace vyuka_pismen
 
         private void PrehrajZvuk()
         {
-            // This local hides the mOtazka field; the sound always belongs to mOtazkaZobr, the
-            // letter currently shown.
-            int mOtazka = mOtazkaZobr;
             ws.Stop();
             ws.LoadAsync();
             // Sound files are looked up in the "sound" folder relative to the working directory,
             // using the Zvuk field from the letter list.
-            ws.SoundLocation = "sound/" + mPismenoPole.PismenoVrat(mOtazka).Zvuk;
+            ws.SoundLocation = "sound/" + mPismenoPole.PismenoVrat(mOtazkaZobr).Zvuk;
             ws.Play();
         }
 
@@ -339,7 +335,6 @@ namespace vyuka_pismen
             dlg.ShowHelp = false;
             dlg.MinSize = 9;
             dlg.MaxSize = 9;
-            dlg.ShowApply = false;
             dlg.FontMustExist = true;
             dlg.Font = new Font(mFont, 9.0F);
 

@@ -11,8 +11,7 @@ namespace vyuka_pismen
             // not the program folder.
             using (StreamReader mRead = new StreamReader("pismena.txt"))
             {
-                string mRadek;
-                mRadek = "";
+                string mRadek = "";
 
                 while (mRadek != null)
                 {
