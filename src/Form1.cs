@@ -181,14 +181,14 @@ namespace vyuka_pismen
 
         private void ProgramZobrazOtazku()
         {
-            string mType;
+            string mZnak;
             if (mPrgBezi)
             {
                 if (mPrgTyp == 0 ) //zobrazení znaku
                 {
-                    mType = mPismenoPole.PismenoVrat(mOtazkaZobr).Znak;        //ziskani typu písmena
-                    mType = PismenaGenerovani(mType);
-                    lblZnak.Text = mType;                //aby se zobrazilo v aplikaci
+                    mZnak = mPismenoPole.PismenoVrat(mOtazkaZobr).Znak;        //ziskani znaku písmena
+                    mZnak = PismenaGenerovani(mZnak);
+                    lblZnak.Text = mZnak;                //aby se zobrazilo v aplikaci
 
                     if (mnuZnakZvuk.Checked)
                     { 
